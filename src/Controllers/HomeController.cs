@@ -33,10 +33,11 @@ namespace DropDownGridSample.Controllers
         {
             if (ModelState.IsValid)
             {
+                var target = GetProducts().First(p => p.Id == product.Id);
+                target.Name = product.Name;
+                target.CategoryId = product.CategoryId;
             }
 
-            // The grid rebinds to this regenerated list, so the posted edit does not appear in the
-            // response.
             return Json(new GridModel(GetProducts()));
         }
 
@@ -46,23 +47,32 @@ namespace DropDownGridSample.Controllers
         {
             if (ModelState.IsValid)
             {
+                var products = GetProducts();
+                product.Id = products.Max(p => p.Id) + 1;
+                products.Add(product);
             }
 
-            // As with update, the inserted product is not added to what comes back.
             return Json(new GridModel(GetProducts()));
         }
 
-        private IEnumerable<Product> GetProducts()
+        private List<Product> GetProducts()
         {
-            // Builds ids 1 to 20 fresh on every call, so product 7 is always "Product7" with
-            // CategoryId 2, and nothing carries over between requests.
-            return Enumerable.Range(1, 20).Select(i =>
+            // Builds ids 1 to 20 once for each session, which then keeps its own edits.
+            var products = Session["Products"] as List<Product>;
+            if (products != null)
+            {
+                return products;
+            }
+
+            products = Enumerable.Range(1, 20).Select(i =>
                 new Product
                 {
                     Id = i,
                     Name = "Product" + i,
                     CategoryId = 2
-                });
+                }).ToList();
+            Session["Products"] = products;
+            return products;
         }
     }
 }
